@@ -44,6 +44,18 @@ namespace Cynovio.FastSocket.Tests
         }
 
         [Fact]
+        public void HeaderOnlyResponseFrameParses()
+        {
+            var frame = Frame(318, 5);
+
+            var message = new WeChatProtocol().Parse(null, new ArraySegment<byte>(frame), out var readlength);
+
+            Assert.Equal(16, readlength);
+            Assert.Equal(5, message.SeqID);
+            Assert.False(message.HeadFlag);
+        }
+
+        [Fact]
         public void IncompleteFrameWaitsForMoreBytes()
         {
             var frame = Frame(24, 1, 0xBF);
