@@ -71,7 +71,7 @@ namespace Cynovio.FastSocket.Client.Protocol
             Cynovio.FastSocket.SocketBase.Log.Trace.Info("received seqID ->" + seq);
             var body2 = new byte[pkglen];
             Buffer.BlockCopy(buffer.Array, buffer.Offset, body2, 0, pkglen);
-            return new WeChatMessage(seq, cmdid, pkglen > 16 && body2[16] == 0xBF ? true : false, new WechatMsg() { BaseMsg = new BaseMsg() { Payloads = ByteString.CopyFrom(body2) } });
+            return new WeChatMessage(seq, cmdid, pkglen > 16 && body2[16] == 0xBF, new WechatMsg() { BaseMsg = new BaseMsg() { Payloads = ByteString.CopyFrom(body2) } });
 
         }
     }
